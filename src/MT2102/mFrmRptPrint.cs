@@ -11,6 +11,8 @@ namespace MT2102
         public mFrmRptPrint()
         {
             Text = ModMT2102_Main.gstrPGMID + ModMT2102_Main.gstrName;
+            ClientSize = new System.Drawing.Size(1180, 860);
+            StartPosition = FormStartPosition.CenterScreen;
             WindowState = FormWindowState.Maximized;
             KeyPreview = true;
             Controls.Add(Viewer1);

@@ -146,7 +146,6 @@ namespace DataDynamics.ActiveReports
             mlstFooter = Sections.OfType<GroupFooter>().Reverse().ToList();   // mlstFooter[k] は mlstHeader[k] の組
             var detail = Sections.OfType<Detail>().FirstOrDefault();
             DataInitialize?.Invoke(this, EventArgs.Empty);
-            subNewPage(false);
             Dictionary<string, object> prev = null;
             while (true)
             {
@@ -154,6 +153,7 @@ namespace DataDynamics.ActiveReports
                 FetchData?.Invoke(this, args);
                 if (args.EOF) break;
                 var cur = Fields.ToDictionary(f => f.Name, f => f.Value);
+                if (mPage == null) subNewPage(false);
                 int intLevel = 0;
                 if (prev != null)
                 {
@@ -172,6 +172,7 @@ namespace DataDynamics.ActiveReports
             }
             if (prev != null)
                 for (int k = mlstHeader.Count - 1; k >= 0; k--) subFormat(mlstFooter[k]);
+            if (mPage == null) subNewPage(false);
             subEndPage();
             subPageNumbers();
         }

@@ -266,7 +266,7 @@ namespace Frmプリント範囲
             {
                 btn[i].Text = (nm[i] ?? "").Trim();
                 btn[i].Location = new Point(x[i], y[i]);
-                btn[i].AutoSize = true;
+                btn[i].Size = new Size(150, 24);
                 btn[i].Visible = flg[i];
                 gbx.Controls.Add(btn[i]);
                 if (btn[i] is CheckBox c) c.Checked = chk[i];

@@ -1177,7 +1177,7 @@ namespace MT2102
 
 			FindRow1[0] =this.mintTenpo;
 			FindRow1[1] =0;
-			FindRow1[2] =RuntimeHelpers.GetObjectValue(mRow_Main["BUNRI"]);
+			FindRow1[2] =Conversions.ToInteger(this.txtBUNRI_CD.Text);
 			FindRow1[3] =9999;
 			DataRow EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow1);
 			if ((EnmRow == null))
@@ -1224,7 +1224,7 @@ namespace MT2102
 
 			FindRow1[0] =this.mintTenpo;
 			FindRow1[1] =0;
-			FindRow1[2] =RuntimeHelpers.GetObjectValue(mRow_Main["BUNRI"]);
+			FindRow1[2] =Conversions.ToInteger(this.txtBUNRI_CD.Text);
 			FindRow1[3] =9999;
 			EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow1);
 			decimal decKYAKU_KYAKU = default(decimal);
@@ -1259,7 +1259,7 @@ namespace MT2102
 
 			FindRow1[0] = this.mintTenpo;
 			FindRow1[1] = 0;
-			FindRow1[2] = RuntimeHelpers.GetObjectValue(mRow_Main["BUNRI"]);
+			FindRow1[2] = Conversions.ToInteger(this.txtBUNRI_CD.Text);
 			FindRow1[3] = 9999;
 			EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow1);
 			if ((EnmRow == null))
@@ -1375,7 +1375,7 @@ namespace MT2102
 			FindRow2 = new object[1];
 
 			FindRow1[0] =this.mintTenpo;
-			FindRow1[1] =RuntimeHelpers.GetObjectValue(mRow_Main["DBNRI"]);
+			FindRow1[1] =Conversions.ToInteger(this.txtDBNRI_CD.Text);
 			FindRow1[2] =9999;
 			FindRow1[3] =9999;
 			DataRow EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow1);
@@ -1424,7 +1424,7 @@ namespace MT2102
 
 
 			FindRow1[0] =this.mintTenpo;
-			FindRow1[1] =RuntimeHelpers.GetObjectValue(mRow_Main["DBNRI"]);
+			FindRow1[1] =Conversions.ToInteger(this.txtDBNRI_CD.Text);
 			FindRow1[2] =9999;
 			FindRow1[3] =9999;
 			EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow1);
@@ -1461,7 +1461,7 @@ namespace MT2102
 			}
 
 			FindRow1[0] = this.mintTenpo;
-			FindRow1[1] = RuntimeHelpers.GetObjectValue(mRow_Main["DBNRI"]);
+			FindRow1[1] = Conversions.ToInteger(this.txtDBNRI_CD.Text);
 			FindRow1[2] = 9999;
 			FindRow1[3] = 9999;
 			EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow1);
