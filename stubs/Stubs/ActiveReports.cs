@@ -318,18 +318,18 @@ namespace DataDynamics.ActiveReports.Document
         public List<Page> Pages = new List<Page>();
         public List<Bookmark> Bookmarks = new List<Bookmark>();
 
-        // 頁の描画（PageUnit はインチ）
-        public void DrawPage(Graphics g, int intPage)
+        // 頁の描画（fltK は１インチの単位数：画面 96、印刷 72）
+        public void DrawPage(Graphics g, int intPage, float fltK)
         {
-            g.PageUnit = GraphicsUnit.Inch;
             foreach (var it in Pages[intPage].Items)
             {
-                if (it.Kind == 2) using (var br = new SolidBrush(it.Color)) g.FillRectangle(br, it.Rect);
-                if (it.Kind == 1) using (var pen = new Pen(it.Color, 0.01f)) g.DrawLine(pen, it.Rect.Left, it.Rect.Top, it.Rect.Right, it.Rect.Bottom);
+                var rc = new RectangleF(it.Rect.X * fltK, it.Rect.Y * fltK, it.Rect.Width * fltK, it.Rect.Height * fltK);
+                if (it.Kind == 2) using (var br = new SolidBrush(it.Color)) g.FillRectangle(br, rc);
+                if (it.Kind == 1) g.DrawLine(Pens.Black, rc.Left, rc.Top, rc.Right, rc.Bottom);
                 if (it.Kind != 0 || string.IsNullOrEmpty(it.Text)) continue;
                 using (var font = new Font(FontName, it.Size, it.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
-                using (var sf = new StringFormat { Alignment = it.Align, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
-                    g.DrawString(it.Text, font, Brushes.Black, it.Rect, sf);
+                using (var sf = new StringFormat { Alignment = it.Align, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip })
+                    g.DrawString(it.Text, font, Brushes.Black, rc, sf);
             }
         }
 
@@ -345,8 +345,8 @@ namespace DataDynamics.ActiveReports.Document
                 int intPage = 0;
                 pd.PrintPage += (s, e) =>
                 {
-                    e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
-                    DrawPage(e.Graphics, intPage++);
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    DrawPage(e.Graphics, intPage++, 72f);
                     e.HasMorePages = intPage < Pages.Count;
                 };
                 pd.Print();
@@ -459,7 +459,7 @@ namespace DataDynamics.ActiveReports.Viewer
             {
                 g.Clear(Color.White);
                 g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                mDocument.DrawPage(g, intPage);
+                mDocument.DrawPage(g, intPage, 96f);
             }
             mpic.Image?.Dispose();
             mpic.Image = bmp;
