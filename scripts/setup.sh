@@ -31,4 +31,5 @@ fi
 pgrep -x cupsd >/dev/null || cupsd
 for i in $(seq 30); do lpstat -r 2>/dev/null | grep -q 'is running' && break; sleep 1; done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
+lpstat -d 2>/dev/null | grep -q PDF || lpadmin -d PDF
 mkdir -p /tmp/MT2102/CSV /tmp/MT2102/PDF /tmp/MT2102/EXCEL /tmp/MT2102/LOG

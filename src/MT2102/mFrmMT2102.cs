@@ -355,6 +355,7 @@ namespace MT2102
             // コマンドライン処理
             subCommand_処理();
             frm.ShowDialog();
+            Enabled = true;             // Mono は無効なフォームを閉じない
             Close();
             frm = null;
         }
