@@ -196,12 +196,19 @@ insert into urtzm (tenpo, ymd, regno, denno, dbnri, bunri, bumon, kosu, urkei, n
             return s.Trim();
         }
 
-        // waits for a window of the process whose name matches
+        // a key to a window (without a window manager the window is focused first)
+        public static void KeyTo(string window, string key)
+        {
+            Xdotool("windowfocus --sync " + window);
+            Xdotool("key " + key);
+        }
+
+        // waits for a window whose name matches while the process runs (Mono's windows carry no pid)
         public static string Window(Process p, string name, int seconds = 60)
         {
             for (int i = 0; i < seconds * 2; i++)
             {
-                string w = Xdotool("search --pid " + p.Id + " --name \"" + name + "\"");
+                string w = Xdotool("search --name \"" + name + "\"");
                 if (w != "") return w.Split('\n')[0];
                 if (p.HasExited) return "";
                 Thread.Sleep(500);

@@ -68,14 +68,15 @@ namespace MT2102.Tests
             var p = Run.Start(Run.Bin, arg);
             try
             {
-                string w = Run.Window(p, "MT2102部門別売上詳細表");
+                // (xdotool matches only the ASCII part of a name; each control is a window of its own)
+                string w = Run.Window(p, "^MT2102");
                 Assert.NotEqual("", w);
                 Thread.Sleep(1000);
-                Run.Xdotool("windowactivate --sync " + w);
-                Run.Xdotool("key F8");
-                Assert.NotEqual("", Run.Window(p, "部門別売上詳細表ＣＳＶ書出し"));
+                Run.KeyTo(w, "F8");
+                string dlg = Run.Window(p, "_MT2102.csv$");
+                Assert.NotEqual("", dlg);
                 Thread.Sleep(1000);
-                Run.Xdotool("key Return");
+                Run.KeyTo(dlg, "Return");
                 for (int i = 0; i < 40 && !File.Exists(csv); i++) Thread.Sleep(500);
                 Thread.Sleep(1000);
                 Assert.StartsWith("部門別売上詳細表" + title + "(MT2102)", File.ReadAllText(csv, System.Text.Encoding.GetEncoding("Shift_JIS")));
@@ -93,8 +94,10 @@ namespace MT2102.Tests
             var p = Run.Start(Run.Bin, "");
             try
             {
-                Assert.NotEqual("", Run.Window(p, "MT2102$"));
-                Run.Xdotool("key Return");
+                string w = Run.Window(p, "^MT2102$");
+                Assert.NotEqual("", w);
+                Thread.Sleep(1000);
+                Run.KeyTo(w, "Return");
                 Assert.True(p.WaitForExit(30000));
                 Assert.Equal(0, p.ExitCode);
             }
