@@ -17,4 +17,13 @@ if [ -z "${DISPLAY:-}" ]; then
   sleep 1
 fi
 cd "$bin"
-mono xunit.console.exe MT2102.Tests.dll -parallel none "$@"
+set +e
+mono xunit.console.exe MT2102.Tests.dll -parallel none "$@" | tee /tmp/MT2102_test.log
+rc=${PIPESTATUS[0]}
+set -e
+# xunit's summary as a plain closing line
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/MT2102_test.log |
+  while read -r total errors failed skipped; do
+    echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
+  done
+exit "$rc"

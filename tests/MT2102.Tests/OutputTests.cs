@@ -1,0 +1,113 @@
+// Printing (F6), the PDF (F7) and the settings (Shift+F5) (issue 5)
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MT2102.Tests
+{
+    public class OutputTests
+    {
+        readonly string pdf = Path.Combine(Run.PdfDir, "test.pdf");
+
+        public OutputTests()
+        {
+            Db.Load();
+            Run.Settings();
+            File.Delete(pdf);
+        }
+
+        static string PdfText(string file)
+        {
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+
+        [Fact]
+        public void F7_WritesThePagesThatTheScreenShows()
+        {
+            Run.Program(frm =>
+            {
+                Run.Period(frm, frm.rbn2_6, "2025/07/01", "2025/07/02");
+                Run.ChooseFile(pdf);
+                Run.Key(frm, Keys.F7);
+                Assert.Equal(Run.Message(29), frm.CntFP.mcntFPstrMsg);
+            });
+            string text = PdfText(pdf);
+            foreach (var s in new[] { "部 門 別 売 上 詳 細 表（期間）", "本店", "駅前店", "店舗合計", "青果", "42.86%", "分類計", "1,500" })
+                Assert.Contains(s, text);
+        }
+
+        [Fact]
+        public void F7_Cancelled_GivesMessage21AndNoFile()
+        {
+            Run.Program(frm =>
+            {
+                Run.Period(frm, frm.rbn2_6, "2025/07/01", "2025/07/02");
+                Run.ChooseFile(null);
+                Run.Key(frm, Keys.F7);
+                Assert.Equal(Run.Message(21), frm.CntFP.mcntFPstrMsg);
+            });
+            Assert.Empty(Directory.GetFiles(Run.PdfDir));
+        }
+
+        // 設定 keeps the chosen printer in the screen definition: the next start shows it and F6 prints to it (cups-pdf)
+        [Fact]
+        public void PrinterChosenIn設定_IsShownAtNextStart_AndF6PrintsToIt()
+        {
+            Run.Program(frm =>
+            {
+                Run.OnModal(f => f is FrmMT2102_設定, f =>
+                {
+                    var s = (FrmMT2102_設定)f;
+                    s.cmbプリンター.SelectedItem = "PDF";
+                    s.AcceptButton.PerformClick();
+                });
+                Run.Key(frm, Keys.F5 | Keys.Shift);
+            });
+            Assert.Contains("<Xmlプリンター>PDF</Xmlプリンター>", Run.ReadDef());
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            var before = Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0];
+            Run.Program(frm =>
+            {
+                Assert.Equal("PDF", frm.CntHP.mcntHP_NAME[11]);
+                Run.Period(frm, frm.rbn2_6, "2025/07/01", "2025/07/02");
+                Run.Key(frm, Keys.F6);
+                Assert.Equal(Run.Message(25), frm.CntFP.mcntFPstrMsg);
+            });
+            string printed = null;
+            for (int i = 0; i < 120 && printed == null; i++)
+            {
+                Thread.Sleep(500);
+                printed = Directory.Exists(dir) ? Directory.GetFiles(dir).Except(before).FirstOrDefault() : null;
+            }
+            Assert.NotNull(printed);
+            Thread.Sleep(1000);
+            Assert.Contains("本店", PdfText(printed));
+        }
+
+        [Fact]
+        public void 設定Cancelled_ChangesNothing()
+        {
+            string def = Run.ReadDef();
+            Run.Program(frm =>
+            {
+                string printer = ModMT2102_Main.gstrPrinterNm;
+                Run.OnModal(f => f is FrmMT2102_設定, f =>
+                {
+                    var s = (FrmMT2102_設定)f;
+                    s.cmbプリンター.SelectedItem = printer == "PDF" ? null : "PDF";
+                    s.CancelButton.PerformClick();
+                });
+                Run.Key(frm, Keys.F5 | Keys.Shift);
+                Assert.Equal(printer, ModMT2102_Main.gstrPrinterNm);
+            });
+            Assert.Equal(def, Run.ReadDef());
+        }
+    }
+}
