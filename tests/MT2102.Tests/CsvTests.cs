@@ -98,6 +98,34 @@ namespace MT2102.Tests
             Assert.Equal(new[] { "121", "112", "112", "121" }, Csv().Skip(2).Select(l => l.Split(',')[6]));
         }
 
+        // the title item's flag 1 lists every 部門 of each store, 2 those of the 部門 range, sold or not
+        [Theory]
+        [InlineData("0001", 12)]
+        [InlineData("0002", 9)]
+        public void TitleFlag_ListsEvery部門OfEachStore(string flag, int count)
+        {
+            Run.Program(frm => { });
+            string def = Run.ReadDef();
+            File.WriteAllText(Run.DefFile, def.Replace("<Xmlタイトル>Dummy,           ,0000,", "<Xmlタイトル>Dummy,           ,"+ flag + ","), Encoding.GetEncoding("Shift_JIS"));
+            try
+            {
+                Run.Program(frm =>
+                {
+                    frm.chk1_2.Checked = false;
+                    frm.txt店舗To.Text = "3";
+                    frm.txt部門From.Text = "112";
+                    F8(frm);
+                });
+                var lines = Csv().Skip(2).ToArray();
+                Assert.Equal(count, lines.Length);
+                Assert.Contains("3,郊外店,1,食品,12,加工食品,121,菓子,0,0.0,0.00,0.00,0,0.00,0.00,0,0,0,0.00,0,0.00,0,0.00,0.00,0.00,0.00,0.00,", lines);
+            }
+            finally
+            {
+                File.WriteAllText(Run.DefFile, def, Encoding.GetEncoding("Shift_JIS"));
+            }
+        }
+
         [Fact]
         public void PeriodWithoutSales_GivesMessage15AndNoFile()
         {
