@@ -199,7 +199,7 @@ namespace Frmプリント範囲
             {
                 txt[i * 2 - 1] = mtxtFrom[i] = new NnsTextBox.NnsTextBox { Width = 130, Visible = false };
                 txt[i * 2] = mtxtTo[i] = new NnsTextBox.NnsTextBox { Width = 130, Visible = false };
-                mlbl[i] = new Label { Width = 160, TextAlign = ContentAlignment.MiddleRight, Visible = false };
+                mlbl[i] = new Label { Width = 125, TextAlign = ContentAlignment.MiddleLeft, Visible = false };
                 mlblKara[i] = new Label { Width = 30, Text = "～", TextAlign = ContentAlignment.MiddleCenter, Visible = false };
                 Controls.AddRange(new Control[] { mlbl[i], mtxtFrom[i], mlblKara[i], mtxtTo[i] });
             }
@@ -225,10 +225,10 @@ namespace Frmプリント範囲
             {
                 var d = gudt項目Data[i];
                 mlbl[i].Text = (d.mstrName ?? "").Trim();
-                mlbl[i].Location = new Point(d.mintPosX - 170, d.mintPosY);
-                mtxtFrom[i].Location = new Point(d.mintPosX, d.mintPosY);
-                mlblKara[i].Location = new Point(d.mintPosX + 135, d.mintPosY);
-                mtxtTo[i].Location = new Point(d.mintPosX + 170, d.mintPosY);
+                mlbl[i].Location = new Point(d.mintPosX, d.mintPosY);
+                mtxtFrom[i].Location = new Point(d.mintPosX + 130, d.mintPosY);
+                mlblKara[i].Location = new Point(d.mintPosX + 265, d.mintPosY);
+                mtxtTo[i].Location = new Point(d.mintPosX + 300, d.mintPosY);
                 if (fnc日付項目(i))
                 {
                     string strDate = DateTime.Today.ToString(i == 2 ? "yyyy/MM" : "yyyy/MM/dd", CultureInfo.InvariantCulture);
@@ -340,12 +340,14 @@ namespace Frmプリント範囲
         {
             if (!Fkey[intKey]) return;
             if (intKey == 13)
-            {
                 sub担当者入力();
-                return;
+            else
+            {
+                mblnERR_On = fnc入力エラー();
+                Frmプリント範囲_Out?.Invoke(intKey);
             }
-            mblnERR_On = fnc入力エラー();
-            Frmプリント範囲_Out?.Invoke(intKey);
+            // Shift を離したのがダイアログの中でも、いまの Shift の状態に戻す
+            if (!IsDisposed) sub表示切替((Control.ModifierKeys & Keys.Shift) == Keys.Shift ? 1 : 0);
         }
 
         // Shift+F1：担当者の変更
