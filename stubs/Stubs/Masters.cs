@@ -17,20 +17,12 @@ namespace clsMaster
 
         // コードから名称を返す（無い時は空白）
         public string Fnc名称取得(int intCode)
-        {
-            using (var cmd = new NpgsqlCommand("select name from " + mstrTable + " where code = @p0", mcnnMate))
-            {
-                cmd.Parameters.AddWithValue("p0", intCode);
-                return Convert.ToString(cmd.ExecuteScalar()) ?? "";
-            }
-        }
+            => Convert.ToString(mobjcommDB.FncScalar("select name from " + mstrTable + " where code = @p0", intCode)) ?? "";
 
         protected DataTable FncSelect(string strSQL, params object[] para)
         {
-            using (var cmd = new NpgsqlCommand(strSQL, mcnnMate))
+            using (var cmd = mobjcommDB.FncCommand(strSQL, para))
             {
-                for (int i = 0; i < para.Length; i++)
-                    cmd.Parameters.AddWithValue("p" + i, para[i]);
                 var dtb = new DataTable();
                 new NpgsqlDataAdapter(cmd).Fill(dtb);
                 return dtb;

@@ -97,14 +97,19 @@ namespace clsCommDB
             }
         }
 
+        // SQL の @p0, @p1 … に値を入れたコマンド
+        public NpgsqlCommand FncCommand(string strSQL, params object[] para)
+        {
+            var cmd = new NpgsqlCommand(strSQL, mcnnMate);
+            for (int i = 0; i < para.Length; i++)
+                cmd.Parameters.AddWithValue("p" + i, para[i]);
+            return cmd;
+        }
+
         public object FncScalar(string strSQL, params object[] para)
         {
-            using (var cmd = new NpgsqlCommand(strSQL, mcnnMate))
-            {
-                for (int i = 0; i < para.Length; i++)
-                    cmd.Parameters.AddWithValue("p" + i, para[i]);
+            using (var cmd = FncCommand(strSQL, para))
                 return cmd.ExecuteScalar();
-            }
         }
 
         public void pfcGetSysdate()
