@@ -24,6 +24,7 @@ namespace MT2102
         {
             var rpt = new RptMT2102_Out();
             rpt.Run();
+            // 即印字・ＰＤＦは書き終えたらダイアログを終える（Close はプリント範囲画面がアクティブな時、Mono が受け付けない）
             switch (ModMT2102_Main.gintPrintType)
             {
                 case 1:
@@ -31,11 +32,11 @@ namespace MT2102
                     break;
                 case 2:
                     rpt.Document.Print(ModMT2102_Main.gstrPrinterNm);
-                    BeginInvoke(new Action(Close));
+                    DialogResult = DialogResult.OK;
                     break;
                 case 3:
                     new DataDynamics.ActiveReports.Export.Pdf.PdfExport().Export(rpt.Document, ModMT2102_Main.gobjCommDB.mstrCSV_Write_File_Name);
-                    BeginInvoke(new Action(Close));
+                    DialogResult = DialogResult.OK;
                     break;
             }
         }
