@@ -348,6 +348,10 @@ namespace Frmプリント範囲
             }
             // Shift を離したのがダイアログの中でも、いまの Shift の状態に戻す
             if (!IsDisposed) sub表示切替((Control.ModifierKeys & Keys.Shift) == Keys.Shift ? 1 : 0);
+            // キーの処理が残したフォーム（メッセージボックス）を破棄し（残すと終了時のファイナライザーで落ちる）、
+            // キー入力をこの画面へ戻す（ウィンドウマネージャーのない X では閉じたダイアログから戻らない）
+            foreach (var f in OwnedForms) f.Dispose();
+            if (!IsDisposed) Focus();
         }
 
         // Shift+F1：担当者の変更

@@ -113,12 +113,7 @@ insert into urtzm (tenpo, ymd, regno, denno, dbnri, bunri, bumon, kosu, urkei, n
                         catch (Exception ex) { err = ex; }
                         if (ModMT2102_Main.gFrmプリント範囲 != null) Key(frm, Keys.F1);
                     }));
-                    var ms_get = ModMT2102_Main.gFrmMs_Get;
                     mFrmMT2102.Main();
-                    // forms the program leaves to the finalizer, which Mono cannot dispose once their owner is gone
-                    foreach (var f in frm.OwnedForms) f.Dispose();
-                    frm.Dispose();
-                    ms_get.Dispose();
                 }
                 catch (Exception ex) { err = err ?? ex; }
             };
