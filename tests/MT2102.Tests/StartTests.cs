@@ -87,6 +87,39 @@ namespace MT2102.Tests
             }
         }
 
+        // F6 closes its report window by itself and the keys reach the screen again; message 15's box does not
+        // make the end crash (issue 8)
+        [Fact]
+        public void F6LeavesOnlyTheScreen_AndF1EndsCleanlyAfterMessage15()
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            int printed = Directory.Exists(dir) ? Directory.GetFiles(dir).Length : 0;
+            var p = Run.Start(Run.Bin, "");
+            try
+            {
+                string w = Run.Window(p, "^MT2102");
+                Thread.Sleep(1000);
+                Run.KeyTo(w, "F6");
+                for (int i = 0; i < 60 && (Directory.Exists(dir) ? Directory.GetFiles(dir).Length : 0) == printed; i++) Thread.Sleep(500);
+                Thread.Sleep(2000);
+                Assert.Equal(w, Run.Xdotool("search --onlyvisible --name \"^MT2102\""));
+                Db.Exec("delete from urtzm");
+                Run.KeyTo(w, "F5");
+                string box = Run.Window(p, "^MT2102$");
+                Assert.NotEqual("", box);
+                Thread.Sleep(1000);
+                Run.KeyTo(box, "Return");
+                Thread.Sleep(1000);
+                Run.KeyTo(w, "F1");
+                Assert.True(p.WaitForExit(30000));
+                Assert.Equal(0, p.ExitCode);
+            }
+            finally
+            {
+                if (!p.HasExited) p.Kill();
+            }
+        }
+
         [Fact]
         public void DatabaseStopped_ShowsTheMessageAndEnds()
         {
