@@ -318,7 +318,7 @@ namespace DataDynamics.ActiveReports.Document
         public List<Page> Pages = new List<Page>();
         public List<Bookmark> Bookmarks = new List<Bookmark>();
 
-        // 頁の描画（fltK は１インチの単位数：画面 96、印刷 72）
+        // 頁の描画（fltK は１インチの単位数：画面 96、印刷 720。文字の大きさも同じ単位で、解像度によらずレイアウトの大きさ）
         public void DrawPage(Graphics g, int intPage, float fltK)
         {
             foreach (var it in Pages[intPage].Items)
@@ -327,7 +327,7 @@ namespace DataDynamics.ActiveReports.Document
                 if (it.Kind == 2) using (var br = new SolidBrush(it.Color)) g.FillRectangle(br, rc);
                 if (it.Kind == 1) g.DrawLine(Pens.Black, rc.Left, rc.Top, rc.Right, rc.Bottom);
                 if (it.Kind != 0 || string.IsNullOrEmpty(it.Text)) continue;
-                using (var font = new Font(FontName, it.Size, it.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
+                using (var font = new Font(FontName, it.Size * fltK / 72f, it.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.World))
                 using (var sf = new StringFormat { Alignment = it.Align, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip })
                     g.DrawString(it.Text, font, Brushes.Black, rc, sf);
             }
@@ -345,8 +345,10 @@ namespace DataDynamics.ActiveReports.Document
                 int intPage = 0;
                 pd.PrintPage += (s, e) =>
                 {
+                    // 1/10 ポイントで描く（ポイント単位では文字幅が整数ポイントに丸められて広がる）
                     e.Graphics.PageUnit = GraphicsUnit.Point;
-                    DrawPage(e.Graphics, intPage++, 72f);
+                    e.Graphics.ScaleTransform(0.1f, 0.1f);
+                    DrawPage(e.Graphics, intPage++, 720f);
                     e.HasMorePages = intPage < Pages.Count;
                 };
                 pd.Print();
