@@ -71,8 +71,7 @@ namespace MT2102.Tests
                 Run.Key(frm, Keys.F5 | Keys.Shift);
             });
             Assert.Contains("<Xmlプリンター>PDF</Xmlプリンター>", Run.ReadDef());
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            var before = Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0];
+            var before = Printed();
             Run.Program(frm =>
             {
                 Assert.Equal("PDF", frm.CntHP.mcntHP_NAME[11]);
@@ -80,15 +79,57 @@ namespace MT2102.Tests
                 Run.Key(frm, Keys.F6);
                 Assert.Equal(Run.Message(25), frm.CntFP.mcntFPstrMsg);
             });
+            Assert.Contains("本店", PdfText(Printed(before)));
+        }
+
+        // the files in cups-pdf's folder; with the files before a print, waits for the new one
+        static string[] Printed() => Directory.GetFiles(PrintDir);
+        static string PrintDir => Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF")).FullName;
+
+        static string Printed(string[] before)
+        {
             string printed = null;
             for (int i = 0; i < 120 && printed == null; i++)
             {
                 Thread.Sleep(500);
-                printed = Directory.Exists(dir) ? Directory.GetFiles(dir).Except(before).FirstOrDefault() : null;
+                printed = Printed().Except(before).FirstOrDefault();
             }
             Assert.NotNull(printed);
             Thread.Sleep(1000);
-            Assert.Contains("本店", PdfText(printed));
+            return printed;
+        }
+
+        // a word's box on page 1 (xMin, yMin, xMax, yMax in points)
+        static double[] Box(string file, string word)
+        {
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-bbox -f 1 -l 1 \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            var m = System.Text.RegularExpressions.Regex.Match(s, "xMin=\"([0-9.]+)\" yMin=\"([0-9.]+)\" xMax=\"([0-9.]+)\" yMax=\"([0-9.]+)\">" + word + "<");
+            Assert.True(m.Success, word);
+            return Enumerable.Range(1, 4).Select(i => double.Parse(m.Groups[i].Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        // the printed page draws each text at the layout's size and place, as the PDF does (issue 9)
+        [Fact]
+        public void F6_DrawsTheTextAtTheSizesAndPlacesOfF7()
+        {
+            var before = Printed();
+            Run.Program(frm =>
+            {
+                Run.Period(frm, frm.rbn2_6, "2025/07/01", "2025/07/02");
+                Run.ChooseFile(pdf);
+                Run.Key(frm, Keys.F7);
+                Run.Key(frm, Keys.F6);
+            });
+            string printed = Printed(before);
+            foreach (var word in new[] { "部門名称", "印字日時", "1,500" })
+            {
+                double[] a = Box(pdf, word), b = Box(printed, word);
+                Assert.Equal(a[0], b[0], 0.5);
+                Assert.Equal(a[2], b[2], 0.5);
+                Assert.Equal(a[1] + a[3], b[1] + b[3], 2.0);
+            }
         }
 
         [Fact]
