@@ -339,14 +339,16 @@ namespace DataDynamics.ActiveReports.Document
             using (var pd = new PrintDocument())
             {
                 if (!string.IsNullOrEmpty(strPrinterName)) pd.PrinterSettings.PrinterName = strPrinterName;
-                pd.DefaultPageSettings.Landscape = PageWidth > PageHeight;
+                // 用紙はレイアウトの大きさ（Landscape では Mono が２頁目から縦の用紙へ回して右を切る）
+                pd.DefaultPageSettings.PaperSize = new PaperSize("MT2102", (int)Math.Round(PageWidth * 100), (int)Math.Round(PageHeight * 100));
                 pd.DocumentName = "MT2102";
                 pd.PrintController = new StandardPrintController();
                 int intPage = 0;
                 pd.PrintPage += (s, e) =>
                 {
-                    // 1/10 ポイントで描く（ポイント単位では文字幅が整数ポイントに丸められて広がる）
+                    // 1/10 ポイントで描く（ポイント単位では文字幅が整数ポイントに丸められて広がる）。Mono は頁ごとに同じ Graphics を渡す
                     e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.ResetTransform();
                     e.Graphics.ScaleTransform(0.1f, 0.1f);
                     DrawPage(e.Graphics, intPage++, 720f);
                     e.HasMorePages = intPage < Pages.Count;
