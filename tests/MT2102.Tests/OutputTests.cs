@@ -99,10 +99,10 @@ namespace MT2102.Tests
             return printed;
         }
 
-        // a word's box on page 1 (xMin, yMin, xMax, yMax in points)
-        static double[] Box(string file, string word)
+        // a word's box on a page (xMin, yMin, xMax, yMax in points)
+        static double[] Box(string file, int page, string word)
         {
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-bbox -f 1 -l 1 \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-bbox -f " + page + " -l " + page + " \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             string s = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             var m = System.Text.RegularExpressions.Regex.Match(s, "xMin=\"([0-9.]+)\" yMin=\"([0-9.]+)\" xMax=\"([0-9.]+)\" yMax=\"([0-9.]+)\">" + word + "<");
@@ -110,7 +110,7 @@ namespace MT2102.Tests
             return Enumerable.Range(1, 4).Select(i => double.Parse(m.Groups[i].Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
         }
 
-        // the printed page draws each text at the layout's size and place, as the PDF does (issue 9)
+        // the printed pages draw each text at the layout's size and place, as the PDF does, on every page (issue 9)
         [Fact]
         public void F6_DrawsTheTextAtTheSizesAndPlacesOfF7()
         {
@@ -123,9 +123,10 @@ namespace MT2102.Tests
                 Run.Key(frm, Keys.F6);
             });
             string printed = Printed(before);
-            foreach (var word in new[] { "部門名称", "印字日時", "1,500" })
+            foreach (var word in new[] { "1:部門名称", "1:印字日時", "1:1,500", "3:頁" })
             {
-                double[] a = Box(pdf, word), b = Box(printed, word);
+                int page = word[0] - '0';
+                double[] a = Box(pdf, page, word.Substring(2)), b = Box(printed, page, word.Substring(2));
                 Assert.Equal(a[0], b[0], 0.5);
                 Assert.Equal(a[2], b[2], 0.5);
                 Assert.Equal(a[1] + a[3], b[1] + b[3], 2.0);
