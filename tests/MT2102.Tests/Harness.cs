@@ -181,6 +181,22 @@ insert into urtzm (tenpo, ymd, regno, denno, dbnri, bunri, bumon, kosu, urkei, n
             if (to != null) frm.txt日付To.Text = to;
         }
 
+        // the files in cups-pdf's folder; with the files before a print, waits for the new one
+        public static string[] Printed() => Directory.GetFiles(Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF")).FullName);
+
+        public static string Printed(string[] before)
+        {
+            string printed = null;
+            for (int i = 0; i < 120 && printed == null; i++)
+            {
+                Thread.Sleep(500);
+                printed = Printed().Except(before).FirstOrDefault();
+            }
+            Assert.NotNull(printed);
+            Thread.Sleep(1000);
+            return printed;
+        }
+
         // MT2102.exe as its own process under this display, for what ends or reads the process itself
         public static Process Start(string dir, string args)
         {

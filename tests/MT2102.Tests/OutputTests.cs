@@ -3,7 +3,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -71,7 +70,7 @@ namespace MT2102.Tests
                 Run.Key(frm, Keys.F5 | Keys.Shift);
             });
             Assert.Contains("<Xmlプリンター>PDF</Xmlプリンター>", Run.ReadDef());
-            var before = Printed();
+            var before = Run.Printed();
             Run.Program(frm =>
             {
                 Assert.Equal("PDF", frm.CntHP.mcntHP_NAME[11]);
@@ -79,24 +78,7 @@ namespace MT2102.Tests
                 Run.Key(frm, Keys.F6);
                 Assert.Equal(Run.Message(25), frm.CntFP.mcntFPstrMsg);
             });
-            Assert.Contains("本店", PdfText(Printed(before)));
-        }
-
-        // the files in cups-pdf's folder; with the files before a print, waits for the new one
-        static string[] Printed() => Directory.GetFiles(PrintDir);
-        static string PrintDir => Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF")).FullName;
-
-        static string Printed(string[] before)
-        {
-            string printed = null;
-            for (int i = 0; i < 120 && printed == null; i++)
-            {
-                Thread.Sleep(500);
-                printed = Printed().Except(before).FirstOrDefault();
-            }
-            Assert.NotNull(printed);
-            Thread.Sleep(1000);
-            return printed;
+            Assert.Contains("本店", PdfText(Run.Printed(before)));
         }
 
         // a word's box on a page (xMin, yMin, xMax, yMax in points)
@@ -114,7 +96,7 @@ namespace MT2102.Tests
         [Fact]
         public void F6_DrawsTheTextAtTheSizesAndPlacesOfF7()
         {
-            var before = Printed();
+            var before = Run.Printed();
             Run.Program(frm =>
             {
                 Run.Period(frm, frm.rbn2_6, "2025/07/01", "2025/07/02");
@@ -122,7 +104,7 @@ namespace MT2102.Tests
                 Run.Key(frm, Keys.F7);
                 Run.Key(frm, Keys.F6);
             });
-            string printed = Printed(before);
+            string printed = Run.Printed(before);
             foreach (var word in new[] { "1:部門名称", "1:印字日時", "1:1,500", "3:頁" })
             {
                 int page = word[0] - '0';

@@ -92,16 +92,14 @@ namespace MT2102.Tests
         [Fact]
         public void F6LeavesOnlyTheScreen_AndF1EndsCleanlyAfterMessage15()
         {
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            int printed = Directory.Exists(dir) ? Directory.GetFiles(dir).Length : 0;
+            var before = Run.Printed();
             var p = Run.Start(Run.Bin, "");
             try
             {
                 string w = Run.Window(p, "^MT2102");
                 Thread.Sleep(1000);
                 Run.KeyTo(w, "F6");
-                for (int i = 0; i < 60 && (Directory.Exists(dir) ? Directory.GetFiles(dir).Length : 0) == printed; i++) Thread.Sleep(500);
-                Thread.Sleep(2000);
+                Run.Printed(before);
                 Assert.Equal(w, Run.Xdotool("search --onlyvisible --name \"^MT2102\""));
                 Db.Exec("delete from urtzm");
                 Run.KeyTo(w, "F5");
