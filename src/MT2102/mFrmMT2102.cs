@@ -1610,6 +1610,7 @@ namespace MT2102
                         {
                             var withBlock = new FrmMT2102_設定();
                             withBlock.ShowDialog();
+                            withBlock.Dispose();
                         }
 
                         tmp_Frame.CntFP.cntsubFP_Disp(1);
@@ -1635,6 +1636,7 @@ namespace MT2102
                             {
                                 ModMT2102_Main.gintPrintType = 1;
                                 frmReport.ShowDialog();
+                                frmReport.Dispose();
                                 frmReport = null;
                             }
                         }
@@ -1665,6 +1667,7 @@ namespace MT2102
                                 ModMT2102_Main.gFrmプリント範囲.CntFP.Refresh();
                                 ModMT2102_Main.gintPrintType = 2;
                                 frmReport.ShowDialog();
+                                frmReport.Dispose();
                                 frmReport = null;
 
                                 // 印刷作成完了メッセージ
@@ -1711,6 +1714,7 @@ namespace MT2102
                                 {
                                     ModMT2102_Main.gintPrintType = 3;
                                     frmReport.ShowDialog();
+                                    frmReport.Dispose();
                                     frmReport = null;
                                 }
                             }
@@ -1750,6 +1754,8 @@ namespace MT2102
                     }
             }
 
+            if (frmReport is object)
+                frmReport.Dispose();
             tmp_Frame = null;
             e = 0;
         }
