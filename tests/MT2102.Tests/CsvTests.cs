@@ -1,4 +1,4 @@
-// The aggregation and the CSV export, F8 (issue 3). The figures are worked out by hand from Db.Load's data.
+// The aggregation and the CSV export, F8. The figures are worked out by hand from Db.Load's data.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Printing (F6), the PDF (F7) and the settings (Shift+F5) (issue 5)
+// Printing (F6), the PDF (F7) and the settings (Shift+F5)
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -92,7 +92,7 @@ namespace MT2102.Tests
             return Enumerable.Range(1, 4).Select(i => double.Parse(m.Groups[i].Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
         }
 
-        // the printed pages draw each text at the layout's size and place, as the PDF does, on every page (issue 9)
+        // the printed pages draw each text at the layout's size and place, as the PDF does, on every page
         [Fact]
         public void F6_DrawsTheTextAtTheSizesAndPlacesOfF7()
         {

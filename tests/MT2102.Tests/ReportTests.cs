@@ -1,4 +1,4 @@
-// The report and its display on screen, F5 (issue 4). Same data and hand-worked figures as CsvTests.
+// The report and its display on screen, F5. Same data and hand-worked figures as CsvTests.
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;

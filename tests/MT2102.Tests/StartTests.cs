@@ -1,4 +1,4 @@
-// The start, the print-range screen, its keys and its input check (issue 2)
+// The start, the print-range screen, its keys and its input check
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -88,7 +88,7 @@ namespace MT2102.Tests
         }
 
         // F6 closes its report window by itself and the keys reach the screen again; message 15's box does not
-        // make the end crash (issue 8)
+        // make the end crash
         [Fact]
         public void F6LeavesOnlyTheScreen_AndF1EndsCleanlyAfterMessage15()
         {
