@@ -976,9 +976,9 @@ namespace MT2102
 				{
 					decimal varresult = default(decimal);
 					decimal varresult2 = default(decimal);
-					varresult = (decimal)((Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10);
-					varresult2 = (decimal)(Conversion.Fix(varresult));
-                    varresult = (decimal)(varresult2 / 10);
+					varresult = (Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10;
+					varresult2 = Conversion.Fix(varresult);
+                    varresult = varresult2 / 10;
 
 					Fields["KOSU_K_POINT"].Value = Strings.Format(varresult, "##,###,##0.0");
 				}
@@ -997,7 +997,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["KOSU_KOUSEI"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(EnmRow["D_KOSU"])) * 100), "###0.00") + "%";
+				Fields["KOSU_KOUSEI"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(EnmRow["D_KOSU"])) * 100, "###0.00") + "%";
 			}
 
 
@@ -1007,7 +1007,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["KOSU_ZENNEN"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(mRow_Main["ZD_KOSU"])) * 100), "###0.00") + "%";
+				Fields["KOSU_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(mRow_Main["ZD_KOSU"])) * 100, "###0.00") + "%";
 			}
 			//客団
 			FindRow2[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
@@ -1042,7 +1042,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["KYAKU_KOUSEI"].Value = Strings.Format((object)((decKYAKU_KYAKU / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 100), "###0.00") + "%";
+				Fields["KYAKU_KOUSEI"].Value = Strings.Format((decKYAKU_KYAKU / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 100, "###0.00") + "%";
 			}
 
 
@@ -1061,7 +1061,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["KYAKU_ZENNEN"].Value = Strings.Format((object)((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100), "###0.00") + "%";
+				Fields["KYAKU_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100, "###0.00") + "%";
 			}
 			//売上高
 			Fields["KINGAKU_KINGAKU"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_URKEI"]), "####,###,##0");
@@ -1095,7 +1095,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["KINGAKU_KOUSEI"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100), "###0.00") + "%";
+				Fields["KINGAKU_KOUSEI"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100, "###0.00") + "%";
 			}
 
 			Fields["KINGAKU_NEBIK"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_NEBIKI"]), "####,###,##0");
@@ -1106,7 +1106,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["KINGAKU_ZENNEN"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(mRow_Main["ZD_URKEI"])) * 100), "###0.00") + "%";
+				Fields["KINGAKU_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(mRow_Main["ZD_URKEI"])) * 100, "###0.00") + "%";
 			}
 			//売上総利益
 			Fields["ARARI_ARAKIN"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_SORI"]), "####,###,##0");
@@ -1117,7 +1117,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["ARARI_ARA"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["D_URKEI"])) * 100), "###0.00") + "%";
+				Fields["ARARI_ARA"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["D_URKEI"])) * 100, "###0.00") + "%";
 			}
 			FindRow1[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
 
@@ -1132,7 +1132,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["ARARI_KOUSEI"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(EnmRow["D_SORI"])) * 100), "###0.00") + "%";
+				Fields["ARARI_KOUSEI"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(EnmRow["D_SORI"])) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(mRow_Main["D_SORI"]) == 0 | Conversions.ToDecimal(mRow_Main["ZD_SORI"]) == 0)
 			{
@@ -1140,7 +1140,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["ARARI_ZENNEN"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["ZD_SORI"])) * 100), "###0.00") + "%";
+				Fields["ARARI_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["ZD_SORI"])) * 100, "###0.00") + "%";
 			}
 			//予算
 			if (Conversions.ToDecimal(mRow_Main["D_URKEI"]) == 0 | Conversions.ToDecimal(mRow_Main["D_YOSAN_URKEI"]) == 0)
@@ -1149,7 +1149,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["URIAGE_YOSAN"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(mRow_Main["D_YOSAN_URKEI"])) * 100), "###0.00") + "%";
+				Fields["URIAGE_YOSAN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(mRow_Main["D_YOSAN_URKEI"])) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(mRow_Main["D_SORI"]) == 0 | Conversions.ToDecimal(mRow_Main["D_YOSAN_SORI"]) == 0)
@@ -1158,7 +1158,7 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["ARARI_YOSAN"].Value = Strings.Format((object)((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["D_YOSAN_SORI"])) * 100), "###0.00") + "%";
+				Fields["ARARI_YOSAN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["D_YOSAN_SORI"])) * 100, "###0.00") + "%";
 			}
 
 
@@ -1192,9 +1192,9 @@ namespace MT2102
 			{
 				decimal varresult = 0;
 				decimal varresult2 = 0;
-				varresult = (decimal)((Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10);
-				varresult2 = (decimal)(Conversion.Fix(varresult));
-				varresult = (decimal)(varresult2 / 10);
+				varresult = (Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10;
+				varresult2 = Conversion.Fix(varresult);
+				varresult = varresult2 / 10;
 				this.txtBUNRI_KOSU_K_POINT.Text = Strings.Format(varresult, "##,###,##0.0");
 			}
 
@@ -1210,7 +1210,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_KOSU_KOUSEI.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KOSU"])) * 100), "###0.00") + "%";
+				this.txtBUNRI_KOSU_KOUSEI.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KOSU"])) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) == 0 | Conversions.ToDecimal(this.txtBUNRI_Z_KOSU_KOSU.Text) == 0)
@@ -1219,7 +1219,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_KOSU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(this.txtBUNRI_Z_KOSU_KOSU.Text)) * 100), "###0.00") + "%";
+				this.txtBUNRI_KOSU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(this.txtBUNRI_Z_KOSU_KOSU.Text)) * 100, "###0.00") + "%";
 			}
 
 			FindRow1[0] =this.mintTenpo;
@@ -1254,7 +1254,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_KYAKU_KOUSEI.Text = Strings.Format((object)((decKYAKU_KYAKU / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 100), "###0.00") + "%";
+				this.txtBUNRI_KYAKU_KOUSEI.Text = Strings.Format((decKYAKU_KYAKU / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 100, "###0.00") + "%";
 			}
 
 			FindRow1[0] = this.mintTenpo;
@@ -1272,7 +1272,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_KYAKU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100), "###0.00") + "%";
+				this.txtBUNRI_KYAKU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) == 0 | decKYAKU_KYAKU == 0)
 			{
@@ -1304,7 +1304,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_KINGAKU_KOUSEI.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100), "###0.00") + "%";
+				this.txtBUNRI_KINGAKU_KOUSEI.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) == 0 | Conversions.ToDecimal(this.txtBUNRI_Z_KINGAKU_KINGAKU.Text) == 0)
@@ -1313,7 +1313,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_KINGAKU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtBUNRI_Z_KINGAKU_KINGAKU.Text)) * 100), "###0.00") + "%";
+				this.txtBUNRI_KINGAKU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtBUNRI_Z_KINGAKU_KINGAKU.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) == 0)
@@ -1322,7 +1322,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_ARARI_ARA.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text)) * 100), "###0.00") + "%";
+				this.txtBUNRI_ARARI_ARA.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text)) * 100, "###0.00") + "%";
 			}
 			FindRow2[0] = this.mintTenpo;
 			EnmRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(FindRow2);
@@ -1336,7 +1336,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_ARARI_KOUSEI.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(EnmRow["D_SORI"])) * 100), "###0.00") + "%";
+				this.txtBUNRI_ARARI_KOUSEI.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(EnmRow["D_SORI"])) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtBUNRI_Z_ARARI_ARAKIN.Text) == 0)
 			{
@@ -1344,7 +1344,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_ARARI_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtBUNRI_Z_ARARI_ARAKIN.Text)) * 100), "###0.00") + "%";
+				this.txtBUNRI_ARARI_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtBUNRI_Z_ARARI_ARAKIN.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) == 0 | Conversions.ToDecimal(this.txtBUNRI_YOSAN_URKEI.Text) == 0)
@@ -1353,7 +1353,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_URIAGE_YOSAN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtBUNRI_YOSAN_URKEI.Text)) * 100), "###0.00") + "%";
+				this.txtBUNRI_URIAGE_YOSAN.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtBUNRI_YOSAN_URKEI.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtBUNRI_YOSAN_SORI.Text) == 0)
@@ -1362,7 +1362,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtBUNRI_ARARI_YOSAN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtBUNRI_YOSAN_SORI.Text)) * 100), "###0.00") + "%";
+				this.txtBUNRI_ARARI_YOSAN.Text = Strings.Format((Conversions.ToDecimal(this.txtBUNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtBUNRI_YOSAN_SORI.Text)) * 100, "###0.00") + "%";
 			}
 		}
 
@@ -1391,9 +1391,9 @@ namespace MT2102
 			{
 				decimal varresult = 0;
 				decimal varresult2 = 0;
-				varresult = (decimal)((Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10);
-				varresult2 = (decimal)(Conversion.Fix(varresult));
-				varresult = (decimal)(varresult2 / 10);
+				varresult = (Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10;
+				varresult2 = Conversion.Fix(varresult);
+				varresult = varresult2 / 10;
 				this.txtDBNRI_KOSU_K_POINT.Text = Strings.Format(varresult, "##,###,##0.0");
 			}
 
@@ -1410,7 +1410,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_KOSU_KOUSEI.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KOSU"])) * 100), "###0.00") + "%";
+				this.txtDBNRI_KOSU_KOUSEI.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KOSU"])) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) == 0 | Conversions.ToDecimal(this.txtDBNRI_Z_KOSU_KOSU.Text) == 0)
@@ -1419,7 +1419,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_KOSU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(this.txtDBNRI_Z_KOSU_KOSU.Text)) * 100), "###0.00") + "%";
+				this.txtDBNRI_KOSU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_KOSU_KOSU.Text) / Conversions.ToDecimal(this.txtDBNRI_Z_KOSU_KOSU.Text)) * 100, "###0.00") + "%";
 			}
 
 
@@ -1457,7 +1457,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_KYAKU_KOUSEI.Text = Strings.Format((object)((decKYAKU_KYAKU / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 100), "###0.00") + "%";
+				this.txtDBNRI_KYAKU_KOUSEI.Text = Strings.Format((decKYAKU_KYAKU / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 100, "###0.00") + "%";
 			}
 
 			FindRow1[0] = this.mintTenpo;
@@ -1475,7 +1475,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_KYAKU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100), "###0.00") + "%";
+				this.txtDBNRI_KYAKU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) == 0 | decKYAKU_KYAKU == 0)
 			{
@@ -1507,7 +1507,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_KINGAKU_KOUSEI.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100), "###0.00") + "%";
+				this.txtDBNRI_KINGAKU_KOUSEI.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) == 0 | Conversions.ToDecimal(this.txtDBNRI_Z_KINGAKU_KINGAKU.Text) == 0)
 			{
@@ -1515,7 +1515,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_KINGAKU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtDBNRI_Z_KINGAKU_KINGAKU.Text)) * 100), "###0.00") + "%";
+				this.txtDBNRI_KINGAKU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtDBNRI_Z_KINGAKU_KINGAKU.Text)) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) == 0)
 			{
@@ -1523,7 +1523,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_ARARI_ARA.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text)) * 100), "###0.00") + "%";
+				this.txtDBNRI_ARARI_ARA.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text)) * 100, "###0.00") + "%";
 			}
 
 			FindRow2[0] = this.mintTenpo;
@@ -1538,7 +1538,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_ARARI_KOUSEI.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(EnmRow["D_SORI"])) * 100), "###0.00") + "%";
+				this.txtDBNRI_ARARI_KOUSEI.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(EnmRow["D_SORI"])) * 100, "###0.00") + "%";
 			}
 			if (Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtDBNRI_Z_ARARI_ARAKIN.Text) == 0)
 			{
@@ -1546,7 +1546,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_ARARI_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtDBNRI_Z_ARARI_ARAKIN.Text)) * 100), "###0.00") + "%";
+				this.txtDBNRI_ARARI_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtDBNRI_Z_ARARI_ARAKIN.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) == 0 | Conversions.ToDecimal(this.txtDBNRI_YOSAN_URKEI.Text) == 0)
@@ -1555,7 +1555,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_URIAGE_YOSAN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtDBNRI_YOSAN_URKEI.Text)) * 100), "###0.00") + "%";
+				this.txtDBNRI_URIAGE_YOSAN.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtDBNRI_YOSAN_URKEI.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtDBNRI_YOSAN_SORI.Text) == 0)
@@ -1564,7 +1564,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtDBNRI_ARARI_YOSAN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtDBNRI_YOSAN_SORI.Text)) * 100), "###0.00") + "%";
+				this.txtDBNRI_ARARI_YOSAN.Text = Strings.Format((Conversions.ToDecimal(this.txtDBNRI_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtDBNRI_YOSAN_SORI.Text)) * 100, "###0.00") + "%";
 			}
 
 		}
@@ -1592,9 +1592,9 @@ namespace MT2102
 			{
 				decimal varresult = 0;
 				decimal varresult2 = 0;
-				varresult = (decimal)((Conversions.ToDecimal(this.txtTENPO_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10);
-				varresult2 = (decimal)(Conversion.Fix(varresult));
-				varresult = (decimal)(varresult2 / 10);
+				varresult = (Conversions.ToDecimal(this.txtTENPO_KOSU_KOSU.Text) / Conversions.ToDecimal(EnmRow["D_KYAKU"])) * 10;
+				varresult2 = Conversion.Fix(varresult);
+				varresult = varresult2 / 10;
 				this.txtTENPO_KOSU_K_POINT.Text = Strings.Format(varresult, "##,###,##0.0");
 			}
 			this.txtTENPO_KOSU_KOUSEI.Text = "";
@@ -1604,7 +1604,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_KOSU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtTENPO_KOSU_KOSU.Text) / Conversions.ToDecimal(this.txtTENPO_Z_KOSU_KOSU.Text)) * 100), "###0.00") + "%";
+				this.txtTENPO_KOSU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtTENPO_KOSU_KOSU.Text) / Conversions.ToDecimal(this.txtTENPO_Z_KOSU_KOSU.Text)) * 100, "###0.00") + "%";
 			}
 
 
@@ -1640,7 +1640,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_KYAKU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100), "###0.00") + "%";
+				this.txtTENPO_KYAKU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) == 0 | decKYAKU_KYAKU == 0)
@@ -1666,7 +1666,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_KINGAKU_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtTENPO_Z_KINGAKU_KINGAKU.Text)) * 100), "###0.00") + "%";
+				this.txtTENPO_KINGAKU_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtTENPO_Z_KINGAKU_KINGAKU.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) == 0)
@@ -1675,7 +1675,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_ARARI_ARA.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text)) * 100), "###0.00") + "%";
+				this.txtTENPO_ARARI_ARA.Text = Strings.Format((Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text)) * 100, "###0.00") + "%";
 			}
 
 			this.txtTENPO_ARARI_KOUSEI.Text = "";
@@ -1685,7 +1685,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_ARARI_ZENNEN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtTENPO_Z_ARARI_ARAKIN.Text)) * 100), "###0.00") + "%";
+				this.txtTENPO_ARARI_ZENNEN.Text = Strings.Format((Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtTENPO_Z_ARARI_ARAKIN.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) == 0 | Conversions.ToDecimal(this.txtTENPO_YOSAN_URKEI.Text) == 0)
@@ -1694,7 +1694,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_URIAGE_YOSAN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtTENPO_YOSAN_URKEI.Text)) * 100), "###0.00") + "%";
+				this.txtTENPO_URIAGE_YOSAN.Text = Strings.Format((Conversions.ToDecimal(this.txtTENPO_KINGAKU_KINGAKU.Text) / Conversions.ToDecimal(this.txtTENPO_YOSAN_URKEI.Text)) * 100, "###0.00") + "%";
 			}
 
 			if (Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) == 0 | Conversions.ToDecimal(this.txtTENPO_YOSAN_SORI.Text) == 0)
@@ -1703,7 +1703,7 @@ namespace MT2102
 			}
 			else
 			{
-				this.txtTENPO_ARARI_YOSAN.Text = Strings.Format((object)((Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtTENPO_YOSAN_SORI.Text)) * 100), "###0.00") + "%";
+				this.txtTENPO_ARARI_YOSAN.Text = Strings.Format((Conversions.ToDecimal(this.txtTENPO_ARARI_ARAKIN.Text) / Conversions.ToDecimal(this.txtTENPO_YOSAN_SORI.Text)) * 100, "###0.00") + "%";
 			}
 		}
 
