@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using DataDynamics.ActiveReports;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -806,9 +805,9 @@ namespace MT2102
 					break;
 			}
 
-			Fields["BUNRI_KEY"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["BUNRI"]), "###0");
-			Fields["DBNRI_KEY"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["DBNRI"]), "###0");
-			Fields["TENPO_KEY"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]), "####0");
+			Fields["BUNRI_KEY"].Value = Strings.Format(mRow_Main["BUNRI"], "###0");
+			Fields["DBNRI_KEY"].Value = Strings.Format(mRow_Main["DBNRI"], "###0");
+			Fields["TENPO_KEY"].Value = Strings.Format(mRow_Main["TENPO"], "####0");
 			if (Conversions.ToInteger(mRow_Main["TENPO"]) == 99999)
 			{
 				Fields["H_TENPO_CD"].Value = "";
@@ -819,17 +818,17 @@ namespace MT2102
 			}
 			else
 			{
-				Fields["H_TENPO_CD"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]), "####0");
+				Fields["H_TENPO_CD"].Value = Strings.Format(mRow_Main["TENPO"], "####0");
 				Fields["H_TENPO_NM"].Value = ModMT2102_Main.gFnc店舗名称取得(Conversions.ToInteger(mRow_Main["TENPO"]));
-				Fields["TENPO_CD"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]), "####0");
+				Fields["TENPO_CD"].Value = Strings.Format(mRow_Main["TENPO"], "####0");
 				Fields["TENPO_NM"].Value = ModMT2102_Main.gFnc店舗名称取得(Conversions.ToInteger(mRow_Main["TENPO"]));
 			}
 
-			Fields["BUMON_CD"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["BUMON"]), "###0");
+			Fields["BUMON_CD"].Value = Strings.Format(mRow_Main["BUMON"], "###0");
 			Fields["BUMON_NM"].Value = ModMT2102_Main.gFnc部門名称取得(Conversions.ToInteger(mRow_Main["BUMON"]));
-			Fields["BUNRI_CD"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["BUNRI"]), "###0");
+			Fields["BUNRI_CD"].Value = Strings.Format(mRow_Main["BUNRI"], "###0");
 			Fields["BUNRI_NM"].Value = ModMT2102_Main.gFnc分類名称取得(Conversions.ToInteger(mRow_Main["BUNRI"]));
-			Fields["DBNRI_CD"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["DBNRI"]), "###0");
+			Fields["DBNRI_CD"].Value = Strings.Format(mRow_Main["DBNRI"], "###0");
 			Fields["DBNRI_NM"].Value = ModMT2102_Main.gFnc大分類名称取得(Conversions.ToInteger(mRow_Main["DBNRI"]));
 
 			//●プリントデータ
@@ -955,12 +954,12 @@ namespace MT2102
 			FindRow2 = new object[4];
 
 			//客数
-			Fields["KOSU_KOSU"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_KOSU"]), "####,###,##0");
-			Fields["Z_KOSU_KOSU"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["ZD_KOSU"]), "####,###,##0");
-			FindRow2[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			Fields["KOSU_KOSU"].Value = Strings.Format(mRow_Main["D_KOSU"], "####,###,##0");
+			Fields["Z_KOSU_KOSU"].Value = Strings.Format(mRow_Main["ZD_KOSU"], "####,###,##0");
+			FindRow2[0] = mRow_Main["TENPO"];
 			FindRow2[1] = 0;
 			FindRow2[2] = 0;
-			FindRow2[3] = RuntimeHelpers.GetObjectValue(mRow_Main["BUMON"]);
+			FindRow2[3] = mRow_Main["BUMON"];
 			DataRow EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow2);
 			if ((EnmRow == null))
 			{
@@ -985,7 +984,7 @@ namespace MT2102
 			}
 
 
-			FindRow1[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			FindRow1[0] = mRow_Main["TENPO"];
 			EnmRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(FindRow1);
 			if ((EnmRow == null))
 			{
@@ -1010,10 +1009,10 @@ namespace MT2102
 				Fields["KOSU_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_KOSU"]) / Conversions.ToDecimal(mRow_Main["ZD_KOSU"])) * 100, "###0.00") + "%";
 			}
 			//客団
-			FindRow2[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			FindRow2[0] = mRow_Main["TENPO"];
 			FindRow2[1] = 0;
 			FindRow2[2] = 0;
-			FindRow2[3] = RuntimeHelpers.GetObjectValue(mRow_Main["BUMON"]);
+			FindRow2[3] = mRow_Main["BUMON"];
 			EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow2);
 			if ((EnmRow == null))
 			{
@@ -1027,7 +1026,7 @@ namespace MT2102
 				decKYAKU_KYAKU = Conversions.ToDecimal(EnmRow["D_KYAKU"]);
 				decIKIJI = Conversions.ToDecimal(EnmRow["ZD_KYAKU"]);
 			}
-			FindRow2[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			FindRow2[0] = mRow_Main["TENPO"];
 			FindRow2[1] = 9999;
 			FindRow2[2] = 9999;
 			FindRow2[3] = 9999;
@@ -1046,10 +1045,10 @@ namespace MT2102
 			}
 
 
-			FindRow2[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			FindRow2[0] = mRow_Main["TENPO"];
 			FindRow2[1] = 0;
 			FindRow2[2] = 0;
-			FindRow2[3] = RuntimeHelpers.GetObjectValue(mRow_Main["BUMON"]);
+			FindRow2[3] = mRow_Main["BUMON"];
 			EnmRow = ModMT2102_Main.gdtbKyaku.Rows.Find(FindRow2);
 			if ((EnmRow == null))
 			{
@@ -1064,8 +1063,8 @@ namespace MT2102
 				Fields["KYAKU_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(EnmRow["D_KYAKU"]) / Conversions.ToDecimal(EnmRow["ZD_KYAKU"])) * 100, "###0.00") + "%";
 			}
 			//売上高
-			Fields["KINGAKU_KINGAKU"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_URKEI"]), "####,###,##0");
-			Fields["Z_KINGAKU_KINGAKU"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["ZD_URKEI"]), "####,###,##0");
+			Fields["KINGAKU_KINGAKU"].Value = Strings.Format(mRow_Main["D_URKEI"], "####,###,##0");
+			Fields["Z_KINGAKU_KINGAKU"].Value = Strings.Format(mRow_Main["ZD_URKEI"], "####,###,##0");
 			if (Conversions.ToDecimal(mRow_Main["D_URKEI"]) == 0 | decKYAKU_KYAKU == 0)
 			{
 				Fields["KINGAKU_K_TANKA"].Value = "";
@@ -1083,7 +1082,7 @@ namespace MT2102
 				Fields["KINGAKU_P_TANKA"].Value = Strings.Format(Conversion.Fix(Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(mRow_Main["D_KOSU"])), "####,###,##0");
 			}
 
-			FindRow1[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			FindRow1[0] = mRow_Main["TENPO"];
 			EnmRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(FindRow1);
 			if ((EnmRow == null))
 			{
@@ -1098,7 +1097,7 @@ namespace MT2102
 				Fields["KINGAKU_KOUSEI"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(EnmRow["D_URKEI"])) * 100, "###0.00") + "%";
 			}
 
-			Fields["KINGAKU_NEBIK"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_NEBIKI"]), "####,###,##0");
+			Fields["KINGAKU_NEBIK"].Value = Strings.Format(mRow_Main["D_NEBIKI"], "####,###,##0");
 
 			if (Conversions.ToDecimal(mRow_Main["D_URKEI"]) == 0 | Conversions.ToDecimal(mRow_Main["ZD_URKEI"]) == 0)
 			{
@@ -1109,8 +1108,8 @@ namespace MT2102
 				Fields["KINGAKU_ZENNEN"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_URKEI"]) / Conversions.ToDecimal(mRow_Main["ZD_URKEI"])) * 100, "###0.00") + "%";
 			}
 			//売上総利益
-			Fields["ARARI_ARAKIN"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_SORI"]), "####,###,##0");
-			Fields["Z_ARARI_ARAKIN"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["ZD_SORI"]), "####,###,##0");
+			Fields["ARARI_ARAKIN"].Value = Strings.Format(mRow_Main["D_SORI"], "####,###,##0");
+			Fields["Z_ARARI_ARAKIN"].Value = Strings.Format(mRow_Main["ZD_SORI"], "####,###,##0");
 			if (Conversions.ToDecimal(mRow_Main["D_SORI"]) == 0 | Conversions.ToDecimal(mRow_Main["D_URKEI"]) == 0)
 			{
 				Fields["ARARI_ARA"].Value = "";
@@ -1119,7 +1118,7 @@ namespace MT2102
 			{
 				Fields["ARARI_ARA"].Value = Strings.Format((Conversions.ToDecimal(mRow_Main["D_SORI"]) / Conversions.ToDecimal(mRow_Main["D_URKEI"])) * 100, "###0.00") + "%";
 			}
-			FindRow1[0] = RuntimeHelpers.GetObjectValue(mRow_Main["TENPO"]);
+			FindRow1[0] = mRow_Main["TENPO"];
 
 			EnmRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(FindRow1);
 			if ((EnmRow == null))
@@ -1162,8 +1161,8 @@ namespace MT2102
 			}
 
 
-			Fields["YOSAN_URKEI"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_YOSAN_URKEI"]), "####,###,##0");
-			Fields["YOSAN_SORI"].Value = Strings.Format(RuntimeHelpers.GetObjectValue(mRow_Main["D_YOSAN_SORI"]), "####,###,##0");
+			Fields["YOSAN_URKEI"].Value = Strings.Format(mRow_Main["D_YOSAN_URKEI"], "####,###,##0");
+			Fields["YOSAN_SORI"].Value = Strings.Format(mRow_Main["D_YOSAN_SORI"], "####,###,##0");
 
 		}
 
