@@ -242,7 +242,7 @@ namespace MT2102
 		public RptMT2102_Out()
 		{
 			this.DataInitialize += new System.EventHandler(this.RptMT2102_Out_DataInitialize);
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.RptMT2102_Out2_FetchData);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.RptMT2102_Out_FetchData);
 
 			mintI = 0;
 			this.i = 1;
@@ -752,7 +752,7 @@ namespace MT2102
 
 		}
 
-		private void RptMT2102_Out2_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void RptMT2102_Out_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 			object[] FindRow1 = null;
 			object[] FindRow2 = null;
