@@ -2334,8 +2334,7 @@ namespace MT2102
 			int i = 0;
 			DataRow drow1 = null;
 
-			int varTo1 = intmax;
-			for (i = 0; i <= varTo1; i++)
+			for (i = 0; i <= intmax; i++)
 			{
 				drow1 = dtbTitle.Rows[i];
 
