@@ -609,8 +609,7 @@ namespace MT2102
         private void subＣｏｍｍａｎｄ項目定義変換処理(string[] strData)
         {
             {
-                var forEndVar = strData.GetUpperBound(0);
-                for (int intLen = 0, loopTo = forEndVar; intLen <= loopTo; intLen++)
+                for (int intLen = 0; intLen <= strData.GetUpperBound(0); intLen++)
                 {
                     switch (intLen)
                     {
@@ -1029,8 +1028,7 @@ namespace MT2102
 
                 // Return値初期化
                 functionReturnValue = true;
-                var withBlock = ModMT2102_Main.gdtbMain.Rows;
-                var enumerator = withBlock.GetEnumerator();
+                var enumerator = ModMT2102_Main.gdtbMain.Rows.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
                     mRow = (DataRow)enumerator.Current;
@@ -1395,8 +1393,7 @@ namespace MT2102
             Frm集計明細.mFrm集計明細 frm = ModMT2102_Main.gFrm集計明細;
             intRecCnt = frm.gudtOutTable_1.Rows.Count;
             {
-                var loopTo = intRecCnt - 1;
-                for (i = 0; i <= loopTo; i++)
+                for (i = 0; i <= intRecCnt - 1; i++)
                     subRowData_Syori(intType, frm.gudtOutTable_1.Rows[i]);
             }
 
@@ -1818,8 +1815,7 @@ namespace MT2102
             frm.ShowDialog();
             intRec_cut = frm.gudtOutTable_1.Rows.Count;
             {
-                var loopTo = intRec_cut - 1;
-                for (i = 0; i <= loopTo; i++)
+                for (i = 0; i <= intRec_cut - 1; i++)
                     subdtbDataTable_To_dtbKyaku(int期間, 1, frm.gudtOutTable_1.Rows[i]);
             }
 
@@ -1831,8 +1827,7 @@ namespace MT2102
             frm.ShowDialog();
             intRec_cut = frm.gudtOutTable_1.Rows.Count;
             {
-                var loopTo1 = intRec_cut - 1;
-                for (i = 0; i <= loopTo1; i++)
+                for (i = 0; i <= intRec_cut - 1; i++)
                     subdtbDataTable_To_dtbKyaku(int期間, 2, frm.gudtOutTable_1.Rows[i]);
             }
 
@@ -1844,8 +1839,7 @@ namespace MT2102
             frm.ShowDialog();
             intRec_cut = frm.gudtOutTable_1.Rows.Count;
             {
-                var loopTo2 = intRec_cut - 1;
-                for (i = 0; i <= loopTo2; i++)
+                for (i = 0; i <= intRec_cut - 1; i++)
                     subdtbDataTable_To_dtbKyaku(int期間, 3, frm.gudtOutTable_1.Rows[i]);
             }
 
@@ -1856,8 +1850,7 @@ namespace MT2102
             frm.ShowDialog();
             intRec_cut = frm.gudtOutTable_1.Rows.Count;
             {
-                var loopTo3 = intRec_cut - 1;
-                for (i = 0; i <= loopTo3; i++)
+                for (i = 0; i <= intRec_cut - 1; i++)
                     subdtbDataTable_To_dtbKyaku(int期間, 4, frm.gudtOutTable_1.Rows[i]);
             }
 
@@ -2446,7 +2439,7 @@ namespace MT2102
             frm_射集.gPara取得[51].blnGetFlag = true;
             frm_射集.gPara取得[27].blnGetFlag = true;
             frm_射集.ShowDialog();
-            mdecRec_Cnt = mdecRec_Cnt + new decimal(frm_射集.gudtOutTable_1.Rows.Count);
+            mdecRec_Cnt = mdecRec_Cnt + frm_射集.gudtOutTable_1.Rows.Count;
             frm_射集 = null;
             subdtbData_To_dtbMain_Syori(1);
             tmp_Frame.CntFP.mcntFPintPbar[1] = 2 + 1;
@@ -2454,10 +2447,8 @@ namespace MT2102
             sub客数取得_Main(1);
 
             // 先頭１年のみ前年処理
-            DateTime sngWork = Conversions.ToDate(tmp_Frame.txt日付From.Text);
-            日付Work = sngWork.AddYears(-1);
-            DateTime sngWork1 = Conversions.ToDate(tmp_Frame.txt日付From.Text);
-            New日付Work = sngWork1.AddYears(-1);
+            日付Work = Conversions.ToDate(tmp_Frame.txt日付From.Text).AddYears(-1);
+            New日付Work = Conversions.ToDate(tmp_Frame.txt日付From.Text).AddYears(-1);
             ModMT2102_Main.gobj日付管理.mintStartDate = Conversions.ToInteger(Strings.Replace(Conversions.ToString(日付Work), "/", "", 1, -1, CompareMethod.Binary));
             ModMT2102_Main.gobj日付管理.mintEndDate = Conversions.ToInteger(Strings.Replace(Conversions.ToString(New日付Work), "/", "", 1, -1, CompareMethod.Binary));
             ModMT2102_Main.gobj日付管理.Fnc日付範囲取得();
@@ -2529,7 +2520,7 @@ namespace MT2102
             frm_集計.gPara基本[1].lngTo = lngTo;
             frm_集計.gPara取得[51].blnGetFlag = true;
             frm_集計.ShowDialog();
-            mdecRec_Cnt = mdecRec_Cnt + new decimal(frm_集計.gudtOutTable_1.Rows.Count);
+            mdecRec_Cnt = mdecRec_Cnt + frm_集計.gudtOutTable_1.Rows.Count;
             frm_集計 = null;
             subdtbData_To_dtbMain_Syori(2);
             tmp_Frame.CntFP.mcntFPintPbar[1] = 4 + 1;
@@ -2543,8 +2534,7 @@ namespace MT2102
             dtbWork = ModMT2102_Main.gdtbMain.Clone();
             // DataTableをもとにビューを作成
             dvw.Sort = strItemTemp;
-            var loopTo = dvw.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i <= dvw.Count - 1; i++)
             {
                 drow = dvw[i];
                 dtbWork.ImportRow(drow.Row);
@@ -2560,8 +2550,7 @@ namespace MT2102
             dtbWork2 = ModMT2102_Main.gdtbKyaku.Clone();
             // DataTableをもとにビューを作成
             dvwk.Sort = strItemTemp;
-            var loopTo1 = dvwk.Count - 1;
-            for (int i = 0; i <= loopTo1; i++)
+            for (int i = 0; i <= dvwk.Count - 1; i++)
             {
                 drowk = dvwk[i];
                 dtbWork2.ImportRow(drowk.Row);
@@ -2575,7 +2564,7 @@ namespace MT2102
             // ステータスバーの情報を消去
             tmp_Frame.CntFP.mcntFPstrMsg = "";
             tmp_Frame.CntFP.cntsubFP_Disp(5);
-            mdecRec_Cnt = new decimal(ModMT2102_Main.gdtbMain.Rows.Count);
+            mdecRec_Cnt = ModMT2102_Main.gdtbMain.Rows.Count;
             if (mdecRec_Cnt == 0m)
             {
                 {
