@@ -1556,11 +1556,11 @@ namespace MT2102
         {
             mFrmRptPrint frmReport = new mFrmRptPrint();
             int intRec_Cut;
-            var tmp_Frame = ModMT2102_Main.gFrmプリント範囲;
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 0;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
-            tmp_Frame.CntFP.mcntFPstrMsg = "";
-            tmp_Frame.CntFP.cntsubFP_Disp(5);
+            var frm = ModMT2102_Main.gFrmプリント範囲;
+            frm.CntFP.mcntFPintPbar[1] = 0;
+            frm.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPstrMsg = "";
+            frm.CntFP.cntsubFP_Disp(5);
             ModMT2102_Main.gintRbnFlag1 = 0;
             ModMT2102_Main.gintRbnFlag2 = 0;
             if (ModMT2102_Main.gFrmプリント範囲.rbn1_1.Checked == true)
@@ -1610,15 +1610,15 @@ namespace MT2102
                             withBlock.Dispose();
                         }
 
-                        tmp_Frame.CntFP.cntsubFP_Disp(1);
+                        frm.CntFP.cntsubFP_Disp(1);
                         break;
                     }
 
                 case 1:
                     {
                         // 終了（担当者更新処理）
-                        ModMT2102_Main.glngIni担当者 = tmp_Frame.glngIni担当者;
-                        tmp_Frame.Close();
+                        ModMT2102_Main.glngIni担当者 = frm.glngIni担当者;
+                        frm.Close();
                         Close();
                         break;
                     }
@@ -1723,7 +1723,7 @@ namespace MT2102
                                     objcommDB = null;
                                 }
 
-                                tmp_Frame.CntFP.cntsubFP_Disp(5);
+                                frm.CntFP.cntsubFP_Disp(5);
                             }
                         }
 
@@ -1742,8 +1742,8 @@ namespace MT2102
                             }
                             else
                             {
-                                tmp_Frame.CntFP.mcntFPstrMsg = "";
-                                tmp_Frame.CntFP.cntsubFP_Disp(5);
+                                frm.CntFP.mcntFPstrMsg = "";
+                                frm.CntFP.cntsubFP_Disp(5);
                             }
                         }
 
@@ -1753,15 +1753,15 @@ namespace MT2102
 
             if (frmReport is object)
                 frmReport.Dispose();
-            tmp_Frame = null;
+            frm = null;
             e = 0;
         }
 
         private bool fnc実行条件チェック()
         {
             bool functionReturnValue = true;
-            var tmp_Frame = ModMT2102_Main.gFrmプリント範囲;
-            if (tmp_Frame.mblnERR_On == true)
+            var frm = ModMT2102_Main.gFrmプリント範囲;
+            if (frm.mblnERR_On == true)
             {
                 {
                     clsCommDB.mclsCommDB objcommDB = ModMT2102_Main.gobjCommDB;
@@ -1773,11 +1773,11 @@ namespace MT2102
                     objcommDB = null;
                 }
 
-                tmp_Frame.CntFP.cntsubFP_Disp(5);
+                frm.CntFP.cntsubFP_Disp(5);
                 functionReturnValue = false;
                 return functionReturnValue;
             }
-            else if (tmp_Frame.chk1_1.Checked == false & tmp_Frame.chk1_2.Checked == false)
+            else if (frm.chk1_1.Checked == false & frm.chk1_2.Checked == false)
             {
                 {
                     clsCommDB.mclsCommDB objcommDB = ModMT2102_Main.gobjCommDB;
@@ -1789,12 +1789,12 @@ namespace MT2102
                     objcommDB = null;
                 }
 
-                tmp_Frame.CntFP.cntsubFP_Disp(5);
+                frm.CntFP.cntsubFP_Disp(5);
                 functionReturnValue = false;
                 return functionReturnValue;
             }
 
-            tmp_Frame = null;
+            frm = null;
             return functionReturnValue;
         }
 
@@ -2305,12 +2305,12 @@ namespace MT2102
             lngFrom = 0L;
             DataRowView drow;
             DataRowView drowk;
-            var tmp_Frame = ModMT2102_Main.gFrmプリント範囲;
+            var frm = ModMT2102_Main.gFrmプリント範囲;
 
             // プログレスバー制御
-            tmp_Frame.CntFP.mcntFPintPbar[0] = 1 + 7;
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 0 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[0] = 1 + 7;
+            frm.CntFP.mcntFPintPbar[1] = 0 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
 
             // メッセージ
             {
@@ -2324,8 +2324,8 @@ namespace MT2102
             }
 
             ModMT2102_Main.gFrmプリント範囲.CntFP.cntsubFP_Disp(5);
-            ModMT2102_Main.gblnItemTenpo = tmp_Frame.chk1_1.Checked;
-            ModMT2102_Main.gblnAllTenpo = tmp_Frame.chk1_2.Checked;
+            ModMT2102_Main.gblnItemTenpo = frm.chk1_1.Checked;
+            ModMT2102_Main.gblnAllTenpo = frm.chk1_2.Checked;
 
             // 内部テーブルクリア
             ModMT2102_Main.gdtbMain.Clear();
@@ -2336,8 +2336,8 @@ namespace MT2102
             ModMT2102_Main.gobj日付管理.mint週開始 = ModMT2102_Main.gintIni週開始曜日;
             ModMT2102_Main.gobj日付管理.mint期首 = ModMT2102_Main.gint期首;
             ModMT2102_Main.gobj日付管理.mint締日 = ModMT2102_Main.gint締日;
-            ModMT2102_Main.gobj日付管理.mintStartDate = Conversions.ToInteger(Strings.Replace(tmp_Frame.txt日付From.Text, "/", "", 1, -1, CompareMethod.Binary));
-            ModMT2102_Main.gobj日付管理.mintEndDate = Conversions.ToInteger(Strings.Replace(tmp_Frame.txt日付From.Text, "/", "", 1, -1, CompareMethod.Binary));
+            ModMT2102_Main.gobj日付管理.mintStartDate = Conversions.ToInteger(Strings.Replace(frm.txt日付From.Text, "/", "", 1, -1, CompareMethod.Binary));
+            ModMT2102_Main.gobj日付管理.mintEndDate = Conversions.ToInteger(Strings.Replace(frm.txt日付From.Text, "/", "", 1, -1, CompareMethod.Binary));
             ModMT2102_Main.gobj日付管理.Fnc日付範囲取得();
             ModMT2102_Main.gobj日付管理.Fnc年月範囲取得();
 
@@ -2352,11 +2352,11 @@ namespace MT2102
                 // 店舗の設定がなかった場合
                 if (ModMT2102_Main.gintIni処理店舗 == 99999)
                 {
-                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(tmp_Frame.txt店舗From.Text), Conversions.ToInteger(tmp_Frame.txt店舗To.Text));
+                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(frm.txt店舗From.Text), Conversions.ToInteger(frm.txt店舗To.Text));
                 }
                 else
                 {
-                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(tmp_Frame.txt店舗From.Text), Conversions.ToInteger(tmp_Frame.txt店舗From.Text));
+                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(frm.txt店舗From.Text), Conversions.ToInteger(frm.txt店舗From.Text));
                 }
             }
 
@@ -2368,11 +2368,11 @@ namespace MT2102
                 // 店舗の設定がなかった場合
                 if (ModMT2102_Main.gintIni処理店舗 == 99999)
                 {
-                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get_A(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(tmp_Frame.txt店舗From.Text), Conversions.ToInteger(tmp_Frame.txt店舗To.Text), Conversions.ToInteger(tmp_Frame.txt部門From.Text), Conversions.ToInteger(tmp_Frame.txt部門To.Text));
+                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get_A(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(frm.txt店舗From.Text), Conversions.ToInteger(frm.txt店舗To.Text), Conversions.ToInteger(frm.txt部門From.Text), Conversions.ToInteger(frm.txt部門To.Text));
                 }
                 else
                 {
-                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get_A(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(tmp_Frame.txt店舗From.Text), Conversions.ToInteger(tmp_Frame.txt店舗From.Text), Conversions.ToInteger(tmp_Frame.txt部門From.Text), Conversions.ToInteger(tmp_Frame.txt部門To.Text));
+                    ModMT2102_Main.gobjBumon.FncBUMON_DataTable_Get_A(ref ModMT2102_Main.gdtbMain, ModMT2102_Main.gblnItemTenpo, ModMT2102_Main.gblnAllTenpo, Conversions.ToInteger(frm.txt店舗From.Text), Conversions.ToInteger(frm.txt店舗From.Text), Conversions.ToInteger(frm.txt部門From.Text), Conversions.ToInteger(frm.txt部門To.Text));
                 }
             }
 
@@ -2430,8 +2430,8 @@ namespace MT2102
             }
 
             // 売上情報の集計
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 1 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 1 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
             sub集計明細_共通項目作成();
             var frm_射集 = ModMT2102_Main.gFrm集計明細;
             frm_射集.gPara基本[1].lngFrom = lngFrom;
@@ -2442,13 +2442,13 @@ namespace MT2102
             mdecRec_Cnt = mdecRec_Cnt + frm_射集.gudtOutTable_1.Rows.Count;
             frm_射集 = null;
             subdtbData_To_dtbMain_Syori(1);
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 2 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 2 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
             sub客数取得_Main(1);
 
             // 先頭１年のみ前年処理
-            日付Work = Conversions.ToDate(tmp_Frame.txt日付From.Text).AddYears(-1);
-            New日付Work = Conversions.ToDate(tmp_Frame.txt日付From.Text).AddYears(-1);
+            日付Work = Conversions.ToDate(frm.txt日付From.Text).AddYears(-1);
+            New日付Work = Conversions.ToDate(frm.txt日付From.Text).AddYears(-1);
             ModMT2102_Main.gobj日付管理.mintStartDate = Conversions.ToInteger(Strings.Replace(Conversions.ToString(日付Work), "/", "", 1, -1, CompareMethod.Binary));
             ModMT2102_Main.gobj日付管理.mintEndDate = Conversions.ToInteger(Strings.Replace(Conversions.ToString(New日付Work), "/", "", 1, -1, CompareMethod.Binary));
             ModMT2102_Main.gobj日付管理.Fnc日付範囲取得();
@@ -2501,9 +2501,9 @@ namespace MT2102
                 case 6:
                     {
                         // 期間指定
-                        日付Work = Conversions.ToDate(tmp_Frame.txt日付From.Text);
+                        日付Work = Conversions.ToDate(frm.txt日付From.Text);
                         New日付Work = 日付Work.AddYears(-1);
-                        日付Work = Conversions.ToDate(tmp_Frame.txt日付To.Text);
+                        日付Work = Conversions.ToDate(frm.txt日付To.Text);
                         日付Work = 日付Work.AddYears(-1);
                         lngFrom = Conversions.ToInteger(Strings.Replace(Conversions.ToString(New日付Work), "/", "", 1, -1, CompareMethod.Binary));
                         lngTo = Conversions.ToInteger(Strings.Replace(Conversions.ToString(日付Work), "/", "", 1, -1, CompareMethod.Binary));
@@ -2512,8 +2512,8 @@ namespace MT2102
             }
 
             // 売上情報の集計
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 3 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 3 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
             sub集計明細_共通項目作成();
             var frm_集計 = ModMT2102_Main.gFrm集計明細;
             frm_集計.gPara基本[1].lngFrom = lngFrom;
@@ -2523,13 +2523,13 @@ namespace MT2102
             mdecRec_Cnt = mdecRec_Cnt + frm_集計.gudtOutTable_1.Rows.Count;
             frm_集計 = null;
             subdtbData_To_dtbMain_Syori(2);
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 4 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 4 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
             sub客数取得_Main(2);
 
             // 作成明細テーブルを並べ替え
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 5 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 5 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
             dvw = new DataView(ModMT2102_Main.gdtbMain.DefaultView.ToTable());
             dtbWork = ModMT2102_Main.gdtbMain.Clone();
             // DataTableをもとにビューを作成
@@ -2544,8 +2544,8 @@ namespace MT2102
             ModMT2102_Main.gdtbMain = dtbWork;
 
             // 作成明細テーブルを並べ替え（客数取得分）
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 6 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 6 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
             dvwk = new DataView(ModMT2102_Main.gdtbKyaku.DefaultView.ToTable());
             dtbWork2 = ModMT2102_Main.gdtbKyaku.Clone();
             // DataTableをもとにビューを作成
@@ -2558,12 +2558,12 @@ namespace MT2102
 
             ModMT2102_Main.gdtbKyaku.Clear();
             ModMT2102_Main.gdtbKyaku = dtbWork2;
-            tmp_Frame.CntFP.mcntFPintPbar[1] = 7 + 1;
-            tmp_Frame.CntFP.cntsubFP_Disp(6);
+            frm.CntFP.mcntFPintPbar[1] = 7 + 1;
+            frm.CntFP.cntsubFP_Disp(6);
 
             // ステータスバーの情報を消去
-            tmp_Frame.CntFP.mcntFPstrMsg = "";
-            tmp_Frame.CntFP.cntsubFP_Disp(5);
+            frm.CntFP.mcntFPstrMsg = "";
+            frm.CntFP.cntsubFP_Disp(5);
             mdecRec_Cnt = ModMT2102_Main.gdtbMain.Rows.Count;
             if (mdecRec_Cnt == 0m)
             {
@@ -2577,15 +2577,15 @@ namespace MT2102
                     objcommDB = null;
                 }
 
-                if (tmp_Frame.txt店舗From.Enabled == true)
-                    tmp_Frame.txt店舗From.Focus();
+                if (frm.txt店舗From.Enabled == true)
+                    frm.txt店舗From.Focus();
                 else
-                    tmp_Frame.txt日付From.Focus();
-                tmp_Frame.CntFP.mcntFPintPbar[1] = 0;
-                tmp_Frame.CntFP.cntsubFP_Disp(6);
+                    frm.txt日付From.Focus();
+                frm.CntFP.mcntFPintPbar[1] = 0;
+                frm.CntFP.cntsubFP_Disp(6);
             }
 
-            tmp_Frame = null;
+            frm = null;
         }
     }
 }
