@@ -1605,9 +1605,9 @@ namespace MT2102
                     {
                         // 設定
                         {
-                            var withBlock = new FrmMT2102_設定();
-                            withBlock.ShowDialog();
-                            withBlock.Dispose();
+                            var frm設定 = new FrmMT2102_設定();
+                            frm設定.ShowDialog();
+                            frm設定.Dispose();
                         }
 
                         frm.CntFP.cntsubFP_Disp(1);
@@ -2433,14 +2433,14 @@ namespace MT2102
             frm.CntFP.mcntFPintPbar[1] = 1 + 1;
             frm.CntFP.cntsubFP_Disp(6);
             sub集計明細_共通項目作成();
-            var frm_射集 = ModMT2102_Main.gFrm集計明細;
-            frm_射集.gPara基本[1].lngFrom = lngFrom;
-            frm_射集.gPara基本[1].lngTo = lngTo;
-            frm_射集.gPara取得[51].blnGetFlag = true;
-            frm_射集.gPara取得[27].blnGetFlag = true;
-            frm_射集.ShowDialog();
-            mdecRec_Cnt = mdecRec_Cnt + frm_射集.gudtOutTable_1.Rows.Count;
-            frm_射集 = null;
+            var frm_当年集計 = ModMT2102_Main.gFrm集計明細;
+            frm_当年集計.gPara基本[1].lngFrom = lngFrom;
+            frm_当年集計.gPara基本[1].lngTo = lngTo;
+            frm_当年集計.gPara取得[51].blnGetFlag = true;
+            frm_当年集計.gPara取得[27].blnGetFlag = true;
+            frm_当年集計.ShowDialog();
+            mdecRec_Cnt = mdecRec_Cnt + frm_当年集計.gudtOutTable_1.Rows.Count;
+            frm_当年集計 = null;
             subdtbData_To_dtbMain_Syori(1);
             frm.CntFP.mcntFPintPbar[1] = 2 + 1;
             frm.CntFP.cntsubFP_Disp(6);
