@@ -1086,14 +1086,14 @@ namespace MT2102
             decimal decKyaku;
             decimal decZen;
             decimal decWork;
-            object[] sngPara1;
-            object[] sngPara2;
+            object[] objFind1;
+            object[] objFind2;
 
             // 売上数量
             mstrData = mstrData + mRow["D_KOSU"].ToString() + ",";
             decWork = 0m;            // 客点数
-            sngPara1 = new object[]{ mRow["TENPO"], 0, 0, mRow["BUMON"] };
-            var dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(sngPara1);
+            objFind1 = new object[]{ mRow["TENPO"], 0, 0, mRow["BUMON"] };
+            var dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(objFind1);
             if (dRow is null)
             {
                 mstrData = mstrData + Strings.Format(0, "#######0.0") + ",";
@@ -1116,8 +1116,8 @@ namespace MT2102
                 decWork = decSuryo;
             }          // 構成比
 
-            sngPara2 = new object[]{ mRow["TENPO"] };
-            dRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(sngPara2);
+            objFind2 = new object[]{ mRow["TENPO"] };
+            dRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(objFind2);
             if (dRow is null)
             {
                 mstrData = mstrData + Strings.Format(0, "###0.00") + ",";
@@ -1142,8 +1142,8 @@ namespace MT2102
                 mstrData = mstrData + Strings.Format(Conversions.ToDecimal(mRow["D_KOSU"]) / Conversions.ToDecimal(mRow["ZD_KOSU"]) * 100m, "###0.00") + ",";
             }          // 売上客数
                        // 客数
-            sngPara1 = new object[]{ mRow["TENPO"], 0, 0, mRow["BUMON"] };
-            dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(sngPara1);
+            objFind1 = new object[]{ mRow["TENPO"], 0, 0, mRow["BUMON"] };
+            dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(objFind1);
             if (dRow is null)
             {
                 mstrData = mstrData + "0" + ",";
@@ -1157,8 +1157,8 @@ namespace MT2102
                 decZen = Conversions.ToDecimal(dRow["ZD_KYAKU"]);
             }           // 構成比
 
-            sngPara2 = new object[]{ mRow["TENPO"], 9999, 9999, 9999 };
-            dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(sngPara2);
+            objFind2 = new object[]{ mRow["TENPO"], 9999, 9999, 9999 };
+            dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(objFind2);
             if (dRow is null)
             {
                 mstrData = mstrData + Strings.Format(0, "###0.00") + ",";
@@ -1173,8 +1173,8 @@ namespace MT2102
                 mstrData = mstrData + Strings.Format(decKyaku / Conversions.ToDecimal(dRow["D_KYAKU"]) * 100m, "###0.00") + ",";
             }           // 前年比
 
-            sngPara1 = new object[]{ mRow["TENPO"], 0, 0, mRow["BUMON"] };
-            dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(sngPara1);
+            objFind1 = new object[]{ mRow["TENPO"], 0, 0, mRow["BUMON"] };
+            dRow = ModMT2102_Main.gdtbKyaku.Rows.Find(objFind1);
             if (dRow is null)
             {
                 // ０割りエラー対応
@@ -1213,8 +1213,8 @@ namespace MT2102
                 mstrData = mstrData + Conversions.ToString(Conversion.Fix(Conversions.ToDecimal(mRow["D_URKEI"]) / Conversions.ToDecimal(mRow["D_KOSU"]))) + ",";
             }           // 構成比
 
-            sngPara2 = new object[]{ mRow["TENPO"] };
-            dRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(sngPara2);
+            objFind2 = new object[]{ mRow["TENPO"] };
+            dRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(objFind2);
             if (dRow is null)
             {
                 mstrData = mstrData + Strings.Format(0, "###0.00") + ",";
@@ -1255,8 +1255,8 @@ namespace MT2102
                 mstrData = mstrData + Strings.Format(Conversions.ToDecimal(mRow["D_SORI"]) / Conversions.ToDecimal(mRow["D_URKEI"]) * 100m, "###0.00") + ",";
             }            // 構成比
 
-            sngPara2 = new object[]{ mRow["TENPO"] };
-            dRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(sngPara2);
+            objFind2 = new object[]{ mRow["TENPO"] };
+            dRow = ModMT2102_Main.gdtbTenpoTotal.Rows.Find(objFind2);
             if (dRow is null)
             {
                 mstrData = mstrData + Strings.Format(0, "###0.00") + ",";
